@@ -27,10 +27,6 @@ using global::System.Xml.Schema;
 using global::Kendo.Mvc.UI.Chart;
 using Kendo.Mvc.UI.AppBar;
 using global::Kendo.Mvc.UI.ListView;
-using global::Kendo.Mvc;
-using global::Kendo.Mvc.Export;
-using global::Kendo.Mvc.UI;
-using global::Kendo.Mvc.UI.Fluent;
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute("Identifier", "/Views/Home/Index.cshtml")]
     [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute()]
     internal sealed class Views_Home_Index : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<dynamic>
